@@ -38,7 +38,7 @@ namespace Microsoft.Office.Tools
         internal CustomTaskPane(UserControl control, string title)
         {
             Control = control;
-            window = new Form { Text = title, ShowInTaskbar = false };
+            window = new Form { Text = title, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(400, 0) };
             control.Dock = DockStyle.Fill;
             window.Controls.Add(control);
             window.FormClosing += (sender, e) => { e.Cancel = true; window.Hide(); };

@@ -155,11 +155,6 @@ namespace CrmCustomizationsExcelAddIn.Tests
             });
         }
 
-        public bool MessageBoxShown()
-        {
-            return Ui(() => MessageBoxes().Any());
-        }
-
         private static IEnumerable<Form> Forms()
         {
             return Application.OpenForms.Cast<Form>().ToList();
