@@ -30,8 +30,8 @@ namespace CrmCustomizationsExcelAddIn
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnConnect = new Microsoft.Office.Tools.Ribbon.RibbonButton();
-            this.btnEntities = new Microsoft.Office.Tools.Ribbon.RibbonButton();
+            this.btnConnect = this.Factory.CreateRibbonButton();
+            this.btnEntities = this.Factory.CreateRibbonButton();
             // 
             // btnConnect
             // 

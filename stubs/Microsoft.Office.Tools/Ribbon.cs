@@ -1,5 +1,6 @@
 // Stand-in for the VSTO runtime's Microsoft.Office.Tools.Ribbon, which needs Excel and Windows: only the
-// members that the add-in calls. The ribbon is a plain Windows Forms window holding its buttons.
+// members that the add-in calls. The ribbon is a plain Windows Forms window holding its buttons, which its
+// factory creates as Windows Forms buttons.
 using System;
 using System.Windows.Forms;
 
@@ -18,15 +19,46 @@ namespace Microsoft.Office.Tools.Ribbon
         public RibbonBase()
         {
             Controls.Add(items);
+            Items = new RibbonItems(items.Controls);
         }
 
-        public Control.ControlCollection Items
+        public RibbonFactory Factory { get; } = new RibbonFactory();
+
+        public RibbonItems Items { get; }
+    }
+
+    public class RibbonItems
+    {
+        private readonly Control.ControlCollection controls;
+
+        internal RibbonItems(Control.ControlCollection controls)
         {
-            get { return items.Controls; }
+            this.controls = controls;
+        }
+
+        public void Add(RibbonButton button)
+        {
+            controls.Add((Control)button);
         }
     }
 
-    public class RibbonButton : Button
+    public class RibbonFactory
+    {
+        public RibbonButton CreateRibbonButton()
+        {
+            return new RibbonButtonControl();
+        }
+    }
+
+    public interface RibbonButton
+    {
+        bool Enabled { get; set; }
+        string Label { get; set; }
+        string Name { get; set; }
+        event RibbonControlEventHandler Click;
+    }
+
+    internal class RibbonButtonControl : Button, RibbonButton
     {
         public new event RibbonControlEventHandler Click;
 
