@@ -112,13 +112,10 @@ namespace CrmCustomizationsExcelAddIn
             {
                 connection = new CrmConnection(ssl, serverUri, user.Text, password.Text, ckb_office365.Checked);
             }
-            if (organization.Items.Count <= 0)
-            {
-                pcb_lodiang.Visible = true;
+            pcb_lodiang.Visible = true;
 
-                GlobalApplicationData.Instance.connectionInProgress = true;
-                retriveOrganization.RunWorkerAsync();
-            }
+            GlobalApplicationData.Instance.connectionInProgress = true;
+            retriveOrganization.RunWorkerAsync();
 
         }
         private void retriveOrganizationWorker(object sender, DoWorkEventArgs e)
@@ -130,6 +127,7 @@ namespace CrmCustomizationsExcelAddIn
             }
             catch (Exception exp)
             {
+                orgResponse = null;
                 exception = exp.Message;
                 e.Cancel = true;
             }
@@ -167,11 +165,12 @@ namespace CrmCustomizationsExcelAddIn
             catch (Exception)
             { 
             }
-            GlobalApplicationData.Instance.connectionInProgress = false;
+            GlobalApplicationData.Instance.connectionInProgress = ConnectAndLoad.IsBusy;
         }
         public delegate void refreshOrganizationListDelegate();
         private void refreshOrganizationList()
         {
+            organization.Items.Clear();
             if (this.orgResponse != null)
             {
                 foreach (OrganizationDetail orgDetail in this.orgResponse)

@@ -171,10 +171,6 @@ namespace CrmCustomizationsExcelAddIn.Tests
             {
                 foreach (Form box in MessageBoxes())
                     box.Close();
-                foreach (Form dialog in Forms().OfType<CrmAuthenticationForm>())
-                    dialog.Close();
-                AddIn.TaskPane.Visible = false;
-                Ribbon.Close();
             });
             try
             {
@@ -184,6 +180,16 @@ namespace CrmCustomizationsExcelAddIn.Tests
             {
                 GlobalApplicationData.Instance.connectionInProgress = false;
             }
+            // Only now: a connection that ended with a message box shows its dialog again.
+            Ui(() =>
+            {
+                foreach (Form box in MessageBoxes())
+                    box.Close();
+                foreach (Form dialog in Forms().OfType<CrmAuthenticationForm>())
+                    dialog.Close();
+                AddIn.TaskPane.Visible = false;
+                Ribbon.Close();
+            });
             if (Directory.Exists(configFolder))
                 Directory.Delete(configFolder, true);
         }

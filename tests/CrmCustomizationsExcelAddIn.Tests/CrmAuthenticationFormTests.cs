@@ -113,6 +113,21 @@ namespace CrmCustomizationsExcelAddIn.Tests
         }
 
         [Fact]
+        public void ConnectingAgainToAnotherServerListsAndLoadsItsOrganizations()
+        {
+            var server = AddInDriver.StartServer();
+            Form dialog = Discover(server.Item1);
+            server.Item2.ForEach(host => host.Close());
+            driver.SetText(dialog, "port", AddInDriver.ServerPort.ToString());
+            driver.Click(dialog, "connect");
+            driver.WaitForConnection();
+            Assert.Equal(new[] { "Contoso", "Fabrikam" }, driver.Items(dialog, "organization"));
+            driver.Click(dialog, "ok");
+            driver.WaitForLoad();
+            Assert.Equal(ContosoEntities, driver.TaskPaneEntities());
+        }
+
+        [Fact]
         public void AnOrganizationServiceThatDoesNotAnswerShowsUnableToConnectAndTheDialogAgain()
         {
             var server = AddInDriver.StartServer();
