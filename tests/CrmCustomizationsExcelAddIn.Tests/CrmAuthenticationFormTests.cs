@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CrmCustomizationsExcelAddIn.Data;
@@ -110,6 +111,8 @@ namespace CrmCustomizationsExcelAddIn.Tests
             Assert.Equal("localhost:" + AddInDriver.ServerPort + "/Fabrikam - " + User, saved.name);
             Assert.Equal("Fabrikam", saved.organization);
             Assert.Equal(savePassword ? "secret" : "", saved.Password);
+            Assert.DoesNotContain("secret", File.ReadAllText(Path.Combine(
+                Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmCustomizationsExcelAddIn", "Connections.xml")));
         }
 
         [Fact]
