@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using CrmCustomizationsExcelAddIn.Data;
 using CrmCustomizationsExcelAddIn.Helper;
@@ -20,14 +24,15 @@ namespace CrmCustomizationsExcelAddIn.Tests
             driver.Dispose();
         }
 
-        private static void Save(string password, string organization)
+        private static void Save(string password, string organization, bool office365 = false, int port = 0)
         {
             var data = new ConnectionsData();
             data.ConfigurationList.Add(new ConnectionConfiguration
             {
                 name = "saved",
-                serverUri = "localhost:" + AddInDriver.ServerPort,
+                serverUri = "localhost:" + (port == 0 ? AddInDriver.ServerPort : port),
                 organization = organization,
+                office365 = office365,
                 user = User,
                 Password = password
             });
@@ -167,6 +172,47 @@ namespace CrmCustomizationsExcelAddIn.Tests
             driver.Click(dialog, "btnOnlyPassword");
             driver.WaitForLoad();
             Assert.Equal(FabrikamEntities, driver.TaskPaneEntities());
+        }
+
+        [Fact]
+        public void AnOffice365ConnectionSendsItsUserAndPasswordWhenTheServerAsksForThem()
+        {
+            int port = AddInDriver.FreePort();
+            var server = new HttpListener();
+            server.Prefixes.Add("http://localhost:" + port + "/");
+            server.Start();
+            var authorizations = new List<string>();
+            ThreadPool.QueueUserWorkItem(state =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = server.GetContext();
+                        lock (authorizations)
+                            authorizations.Add(context.Request.Headers["Authorization"]);
+                        context.Response.StatusCode = 401;
+                        context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"CRM\"");
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            });
+            try
+            {
+                Save("secret", "Contoso", true, port);
+                Form dialog = driver.OpenDialog();
+                driver.Ui(() => AddInDriver.Find<ComboBox>(dialog, "cmbSavedConnections").SelectedIndex = 1);
+                Assert.StartsWith("Unable to Connect to http://localhost:" + port, driver.CloseMessageBox());
+                lock (authorizations)
+                    Assert.Contains("Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":secret")), authorizations);
+            }
+            finally
+            {
+                server.Close();
+            }
         }
 
         [Fact]

@@ -56,6 +56,12 @@ namespace CrmServerConnection
         private T CreateChannel<T>(Uri address)
         {
             var binding = new BasicHttpBinding(ssl ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
+            if (office365)
+            {
+                // The user name and password go as HTTP basic authentication.
+                binding.Security.Mode = ssl ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.TransportCredentialOnly;
+                binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
+            }
             binding.MaxReceivedMessageSize = int.MaxValue;
             var factory = new ChannelFactory<T>(binding, new EndpointAddress(address));
             if (user == null)
