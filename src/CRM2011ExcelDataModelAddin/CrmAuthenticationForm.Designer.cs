@@ -36,15 +36,15 @@ namespace CrmCustomizationsExcelAddIn
             this.protocol_label = new System.Windows.Forms.Label();
             this.host_label = new System.Windows.Forms.Label();
             this.organization_label = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
+            this.user_label = new System.Windows.Forms.Label();
+            this.password_label = new System.Windows.Forms.Label();
             this.connect = new System.Windows.Forms.Button();
             this.login = new System.Windows.Forms.CheckBox();
             this.helpProvider1 = new System.Windows.Forms.HelpProvider();
             this.port_Label = new System.Windows.Forms.Label();
             this.port = new System.Windows.Forms.TextBox();
             this.ok = new System.Windows.Forms.Button();
-            this.retriveOrganization = new System.ComponentModel.BackgroundWorker();
+            this.retrieveOrganization = new System.ComponentModel.BackgroundWorker();
             this.ckb_crmonline = new System.Windows.Forms.CheckBox();
             this.pnl_protocol = new System.Windows.Forms.Panel();
             this.cmbonlineUrl = new System.Windows.Forms.ComboBox();
@@ -55,16 +55,16 @@ namespace CrmCustomizationsExcelAddIn
             this.cmbSavedConnections = new System.Windows.Forms.ComboBox();
             this.lblSavedConnection = new System.Windows.Forms.Label();
             this.btnClear = new System.Windows.Forms.Button();
-            this.ptbLoadongBig = new System.Windows.Forms.PictureBox();
-            this.pcb_lodiang = new System.Windows.Forms.PictureBox();
+            this.ptbLoadingBig = new System.Windows.Forms.PictureBox();
+            this.pcb_loading = new System.Windows.Forms.PictureBox();
             this.pnlMainPanel = new System.Windows.Forms.Panel();
             this.pnlOnlyPassword = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblOnlyPassword = new System.Windows.Forms.Label();
             this.txtOnlyPassword = new System.Windows.Forms.TextBox();
             this.btnOnlyPassword = new System.Windows.Forms.Button();
             this.pnl_protocol.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ptbLoadongBig)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pcb_lodiang)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbLoadingBig)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcb_loading)).BeginInit();
             this.pnlMainPanel.SuspendLayout();
             this.pnlOnlyPassword.SuspendLayout();
             this.SuspendLayout();
@@ -107,7 +107,7 @@ namespace CrmCustomizationsExcelAddIn
             this.protocol1.TabStop = true;
             this.protocol1.Text = "http://";
             this.protocol1.UseVisualStyleBackColor = true;
-            this.protocol1.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.protocol1.CheckedChanged += new System.EventHandler(this.protocol1_CheckedChanged);
             // 
             // protocol2
             // 
@@ -118,7 +118,7 @@ namespace CrmCustomizationsExcelAddIn
             this.protocol2.TabIndex = 6;
             this.protocol2.Text = "https://";
             this.protocol2.UseVisualStyleBackColor = true;
-            this.protocol2.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
+            this.protocol2.CheckedChanged += new System.EventHandler(this.protocol2_CheckedChanged);
             // 
             // user
             // 
@@ -162,23 +162,23 @@ namespace CrmCustomizationsExcelAddIn
             this.organization_label.TabIndex = 11;
             this.organization_label.Text = "Organization:";
             // 
-            // label2
+            // user_label
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(11, 127);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(88, 13);
-            this.label2.TabIndex = 12;
-            this.label2.Text = "User with domain";
+            this.user_label.AutoSize = true;
+            this.user_label.Location = new System.Drawing.Point(11, 127);
+            this.user_label.Name = "user_label";
+            this.user_label.Size = new System.Drawing.Size(88, 13);
+            this.user_label.TabIndex = 12;
+            this.user_label.Text = "User with domain";
             // 
-            // label3
+            // password_label
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(11, 153);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(53, 13);
-            this.label3.TabIndex = 13;
-            this.label3.Text = "Password";
+            this.password_label.AutoSize = true;
+            this.password_label.Location = new System.Drawing.Point(11, 153);
+            this.password_label.Name = "password_label";
+            this.password_label.Size = new System.Drawing.Size(53, 13);
+            this.password_label.TabIndex = 13;
+            this.password_label.Text = "Password";
             // 
             // connect
             // 
@@ -199,7 +199,7 @@ namespace CrmCustomizationsExcelAddIn
             this.login.TabIndex = 7;
             this.login.Text = "Use Default Login Credentials";
             this.login.UseVisualStyleBackColor = true;
-            this.login.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.login.CheckedChanged += new System.EventHandler(this.login_CheckedChanged);
             // 
             // port_Label
             // 
@@ -331,26 +331,26 @@ namespace CrmCustomizationsExcelAddIn
             this.btnClear.UseVisualStyleBackColor = true;
             this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // 
-            // ptbLoadongBig
+            // ptbLoadingBig
             // 
-            this.ptbLoadongBig.Image = ((System.Drawing.Image)(resources.GetObject("ptbLoadongBig.Image")));
-            this.ptbLoadongBig.Location = new System.Drawing.Point(121, 160);
-            this.ptbLoadongBig.Name = "ptbLoadongBig";
-            this.ptbLoadongBig.Size = new System.Drawing.Size(56, 56);
-            this.ptbLoadongBig.TabIndex = 32;
-            this.ptbLoadongBig.TabStop = false;
-            this.ptbLoadongBig.Visible = false;
+            this.ptbLoadingBig.Image = ((System.Drawing.Image)(resources.GetObject("ptbLoadingBig.Image")));
+            this.ptbLoadingBig.Location = new System.Drawing.Point(121, 160);
+            this.ptbLoadingBig.Name = "ptbLoadingBig";
+            this.ptbLoadingBig.Size = new System.Drawing.Size(56, 56);
+            this.ptbLoadingBig.TabIndex = 32;
+            this.ptbLoadingBig.TabStop = false;
+            this.ptbLoadingBig.Visible = false;
             // 
-            // pcb_lodiang
+            // pcb_loading
             // 
-            this.pcb_lodiang.Image = global::CrmCustomizationsExcelAddIn.Properties.Resources.Loading;
-            this.pcb_lodiang.InitialImage = global::CrmCustomizationsExcelAddIn.Properties.Resources.Loading;
-            this.pcb_lodiang.Location = new System.Drawing.Point(271, 210);
-            this.pcb_lodiang.Name = "pcb_lodiang";
-            this.pcb_lodiang.Size = new System.Drawing.Size(16, 16);
-            this.pcb_lodiang.TabIndex = 22;
-            this.pcb_lodiang.TabStop = false;
-            this.pcb_lodiang.Visible = false;
+            this.pcb_loading.Image = global::CrmCustomizationsExcelAddIn.Properties.Resources.Loading;
+            this.pcb_loading.InitialImage = global::CrmCustomizationsExcelAddIn.Properties.Resources.Loading;
+            this.pcb_loading.Location = new System.Drawing.Point(271, 210);
+            this.pcb_loading.Name = "pcb_loading";
+            this.pcb_loading.Size = new System.Drawing.Size(16, 16);
+            this.pcb_loading.TabIndex = 22;
+            this.pcb_loading.TabStop = false;
+            this.pcb_loading.Visible = false;
             // 
             // pnlMainPanel
             // 
@@ -364,7 +364,7 @@ namespace CrmCustomizationsExcelAddIn
             this.pnlMainPanel.Controls.Add(this.cancel);
             this.pnlMainPanel.Controls.Add(this.port_Label);
             this.pnlMainPanel.Controls.Add(this.pnl_protocol);
-            this.pnlMainPanel.Controls.Add(this.pcb_lodiang);
+            this.pnlMainPanel.Controls.Add(this.pcb_loading);
             this.pnlMainPanel.Controls.Add(this.ckb_office365);
             this.pnlMainPanel.Controls.Add(this.protocol_label);
             this.pnlMainPanel.Controls.Add(this.login);
@@ -372,8 +372,8 @@ namespace CrmCustomizationsExcelAddIn
             this.pnlMainPanel.Controls.Add(this.connect);
             this.pnlMainPanel.Controls.Add(this.organization);
             this.pnlMainPanel.Controls.Add(this.user);
-            this.pnlMainPanel.Controls.Add(this.label3);
-            this.pnlMainPanel.Controls.Add(this.label2);
+            this.pnlMainPanel.Controls.Add(this.password_label);
+            this.pnlMainPanel.Controls.Add(this.user_label);
             this.pnlMainPanel.Controls.Add(this.password);
             this.pnlMainPanel.Controls.Add(this.cmbonlineUrl);
             this.pnlMainPanel.Location = new System.Drawing.Point(10, 56);
@@ -383,7 +383,7 @@ namespace CrmCustomizationsExcelAddIn
             // 
             // pnlOnlyPassword
             // 
-            this.pnlOnlyPassword.Controls.Add(this.label1);
+            this.pnlOnlyPassword.Controls.Add(this.lblOnlyPassword);
             this.pnlOnlyPassword.Controls.Add(this.txtOnlyPassword);
             this.pnlOnlyPassword.Controls.Add(this.btnOnlyPassword);
             this.pnlOnlyPassword.Location = new System.Drawing.Point(-1, 54);
@@ -392,14 +392,14 @@ namespace CrmCustomizationsExcelAddIn
             this.pnlOnlyPassword.TabIndex = 34;
             this.pnlOnlyPassword.Visible = false;
             // 
-            // label1
+            // lblOnlyPassword
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(14, 19);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(59, 13);
-            this.label1.TabIndex = 18;
-            this.label1.Text = "Password :";
+            this.lblOnlyPassword.AutoSize = true;
+            this.lblOnlyPassword.Location = new System.Drawing.Point(14, 19);
+            this.lblOnlyPassword.Name = "lblOnlyPassword";
+            this.lblOnlyPassword.Size = new System.Drawing.Size(59, 13);
+            this.lblOnlyPassword.TabIndex = 18;
+            this.lblOnlyPassword.Text = "Password :";
             // 
             // txtOnlyPassword
             // 
@@ -427,7 +427,7 @@ namespace CrmCustomizationsExcelAddIn
             this.Controls.Add(this.pnlMainPanel);
             this.Controls.Add(this.pnlOnlyPassword);
             this.Controls.Add(this.btnClear);
-            this.Controls.Add(this.ptbLoadongBig);
+            this.Controls.Add(this.ptbLoadingBig);
             this.Controls.Add(this.lblSavedConnection);
             this.Controls.Add(this.cmbSavedConnections);
             this.Name = "CrmAuthenticationForm";
@@ -437,8 +437,8 @@ namespace CrmCustomizationsExcelAddIn
             this.Load += new System.EventHandler(this.CrmAuthenticationForm_Load);
             this.pnl_protocol.ResumeLayout(false);
             this.pnl_protocol.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ptbLoadongBig)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pcb_lodiang)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ptbLoadingBig)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pcb_loading)).EndInit();
             this.pnlMainPanel.ResumeLayout(false);
             this.pnlMainPanel.PerformLayout();
             this.pnlOnlyPassword.ResumeLayout(false);
@@ -460,16 +460,16 @@ namespace CrmCustomizationsExcelAddIn
         private System.Windows.Forms.Label protocol_label;
         private System.Windows.Forms.Label host_label;
         private System.Windows.Forms.Label organization_label;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label user_label;
+        private System.Windows.Forms.Label password_label;
         private System.Windows.Forms.Button connect;
         private System.Windows.Forms.CheckBox login;
         private System.Windows.Forms.HelpProvider helpProvider1;
         private System.Windows.Forms.Label port_Label;
         private System.Windows.Forms.TextBox port;
         private System.Windows.Forms.Button ok;
-        private System.Windows.Forms.PictureBox pcb_lodiang;
-        private System.ComponentModel.BackgroundWorker retriveOrganization;
+        private System.Windows.Forms.PictureBox pcb_loading;
+        private System.ComponentModel.BackgroundWorker retrieveOrganization;
         private System.Windows.Forms.CheckBox ckb_crmonline;
         private System.Windows.Forms.Panel pnl_protocol;
         private System.Windows.Forms.ComboBox cmbonlineUrl;
@@ -480,10 +480,10 @@ namespace CrmCustomizationsExcelAddIn
         private System.Windows.Forms.ComboBox cmbSavedConnections;
         private System.Windows.Forms.Label lblSavedConnection;
         private System.Windows.Forms.Button btnClear;
-        private System.Windows.Forms.PictureBox ptbLoadongBig;
+        private System.Windows.Forms.PictureBox ptbLoadingBig;
         private System.Windows.Forms.Panel pnlMainPanel;
         private System.Windows.Forms.Panel pnlOnlyPassword;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblOnlyPassword;
         private System.Windows.Forms.TextBox txtOnlyPassword;
         private System.Windows.Forms.Button btnOnlyPassword;
     }

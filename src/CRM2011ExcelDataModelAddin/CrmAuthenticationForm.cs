@@ -31,14 +31,14 @@ namespace CrmCustomizationsExcelAddIn
         public CrmAuthenticationForm(CrmCustomizationsRibbon parentribbon)
         {
             InitializeComponent();
-            retriveOrganization.DoWork +=new DoWorkEventHandler(retriveOrganizationWorker);
-            retriveOrganization.RunWorkerCompleted += new RunWorkerCompletedEventHandler(retriveOrganizationRunWorkerCompleted);
+            retrieveOrganization.DoWork +=new DoWorkEventHandler(retrieveOrganizationWorker);
+            retrieveOrganization.RunWorkerCompleted += new RunWorkerCompletedEventHandler(retrieveOrganizationRunWorkerCompleted);
             ConnectAndLoad.DoWork += new DoWorkEventHandler(ConnectAndLoad_DoWork);
             this.parentribbon = parentribbon;
         }
         #endregion
         #region FormEventsHandlers
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void login_CheckedChanged(object sender, EventArgs e)
         {
             if (login.Checked)
             {
@@ -112,13 +112,13 @@ namespace CrmCustomizationsExcelAddIn
             {
                 connection = new CrmConnection(ssl, serverUri, user.Text, password.Text, ckb_office365.Checked);
             }
-            pcb_lodiang.Visible = true;
+            pcb_loading.Visible = true;
 
             GlobalApplicationData.Instance.connectionInProgress = true;
-            retriveOrganization.RunWorkerAsync();
+            retrieveOrganization.RunWorkerAsync();
 
         }
-        private void retriveOrganizationWorker(object sender, DoWorkEventArgs e)
+        private void retrieveOrganizationWorker(object sender, DoWorkEventArgs e)
         {
             try
             {
@@ -132,7 +132,7 @@ namespace CrmCustomizationsExcelAddIn
                 e.Cancel = true;
             }
         }
-        private void retriveOrganizationRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void retrieveOrganizationRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled)
             {
@@ -144,15 +144,15 @@ namespace CrmCustomizationsExcelAddIn
                 {
                     pnlMainPanel.Visible = true;
                     pnlOnlyPassword.Visible = false;
-                    ptbLoadongBig.Visible = false;
+                    ptbLoadingBig.Visible = false;
                     cmbSavedConnections.SelectedIndex = 0;
                     savedConnection = false;
                 }
             }
-            Action action = () => pcb_lodiang.Visible = false;
+            Action action = () => pcb_loading.Visible = false;
             try
             {
-                pcb_lodiang.Invoke(action);
+                pcb_loading.Invoke(action);
                 organization.Invoke(new refreshOrganizationListDelegate(refreshOrganizationList));
                 if (this.savedConnection && currentSavedConnection != null)
                 {
@@ -183,7 +183,7 @@ namespace CrmCustomizationsExcelAddIn
                 }
             }
         }
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void protocol1_CheckedChanged(object sender, EventArgs e)
         {
 
             if (protocol1.Checked)
@@ -195,7 +195,7 @@ namespace CrmCustomizationsExcelAddIn
                 protocol2.Checked = true;
             }
         }
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        private void protocol2_CheckedChanged(object sender, EventArgs e)
         {
             if (protocol2.Checked)
             {
@@ -311,7 +311,7 @@ namespace CrmCustomizationsExcelAddIn
                 {
                     pnlMainPanel.Visible = true;
                     pnlOnlyPassword.Visible = false;
-                    ptbLoadongBig.Visible = false;
+                    ptbLoadingBig.Visible = false;
                     cmbSavedConnections.SelectedIndex = 0;
                     savedConnection = false;
                 }
@@ -348,7 +348,7 @@ namespace CrmCustomizationsExcelAddIn
             {
                 pnlMainPanel.Visible = true;
                 pnlOnlyPassword.Visible = false;
-                ptbLoadongBig.Visible = false;
+                ptbLoadingBig.Visible = false;
                 return;
             }
             if (GlobalApplicationData.Instance.connectionInProgress)
@@ -372,16 +372,16 @@ namespace CrmCustomizationsExcelAddIn
                         currentSavedConnection.Password, currentSavedConnection.office365);
                 }
                 GlobalApplicationData.Instance.connectionInProgress = true;
-                retriveOrganization.RunWorkerAsync();
+                retrieveOrganization.RunWorkerAsync();
                 pnlMainPanel.Visible = false;
                 pnlOnlyPassword.Visible = false;
-                ptbLoadongBig.Visible = true;
+                ptbLoadingBig.Visible = true;
             }
             else
             {
 
                 pnlOnlyPassword.Visible = true;
-                ptbLoadongBig.Visible = false;
+                ptbLoadingBig.Visible = false;
                 pnlMainPanel.Visible = false;
             }
         }
@@ -408,10 +408,10 @@ namespace CrmCustomizationsExcelAddIn
                         txtOnlyPassword.Text, currentSavedConnection.office365);
                 }
                 GlobalApplicationData.Instance.connectionInProgress = true;
-                ptbLoadongBig.Visible = true;
+                ptbLoadingBig.Visible = true;
                 pnlMainPanel.Visible = false;
                 pnlOnlyPassword.Visible = false;
-                retriveOrganization.RunWorkerAsync();
+                retrieveOrganization.RunWorkerAsync();
             }
         }
 

@@ -86,7 +86,7 @@ namespace CrmCustomizationsExcelAddIn.Tests
             Form dialog = FillAndConnect(host, port);
             Assert.Equal(message, driver.CloseMessageBox());
             Assert.False(driver.Ui(() => GlobalApplicationData.Instance.connectionInProgress));
-            Assert.False(Visible(dialog, "pcb_lodiang"));
+            Assert.False(Visible(dialog, "pcb_loading"));
         }
 
         [Fact]
