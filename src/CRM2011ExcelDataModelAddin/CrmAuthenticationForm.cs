@@ -285,9 +285,8 @@ namespace CrmCustomizationsExcelAddIn
             {
                 GlobalApplicationData.Instance.connectionInProgress = true;
                 Globals.CrmAddIn.TaskPane.Visible = true;
-                var service = connection.ConnectToOrganization();
-                var serviceproxy = connection.GetOrganizationProxy();
-                Globals.CrmAddIn.crmOpHelper.Service = serviceproxy;
+                connection.ConnectToOrganization();
+                Globals.CrmAddIn.crmOpHelper.Service = connection.GetOrganizationProxy();
                 GlobalOperations.LoadOperations();
 
             }
@@ -303,7 +302,7 @@ namespace CrmCustomizationsExcelAddIn
             if (e.Cancelled)
             {
                 Globals.CrmAddIn.TaskPane.Visible = false;
-                DialogResult dr = MessageBox.Show(string.Format(
+                MessageBox.Show(string.Format(
                     "Unable to Connect to {0} \n {1}",
                     connection.ServerAddress.ToString(), exception), "Error", MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
