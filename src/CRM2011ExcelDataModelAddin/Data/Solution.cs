@@ -6,6 +6,6 @@ namespace CrmCustomizationsExcelAddIn.Data
     {
         public Guid SolutionId { get; set; }
         public string SolutionName { get; set; }
-        public Guid PubblisherId { get; set; }
+        public Guid PublisherId { get; set; }
     }
 }
